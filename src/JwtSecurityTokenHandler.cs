@@ -742,6 +742,25 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		/// System.Threading.Tasks.Task. Exceptions raised while the call sets up the task are
 		/// rethrown here.
 		/// </summary>
+		/// <summary>
+		/// Virtual: validates the compact token and returns the principal as a pooled wrapper, or null.
+		/// The out slot is read back after the call and wrapped as the validated token, or null.
+		/// </summary>
+		public virtual unsafe global::Il2CppSystem.Security.Claims.ClaimsPrincipal ValidateToken(string token, global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationParameters validationParameters, out global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken validatedToken)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exc;
+			IntPtr validatedTokenPtr = IntPtr.Zero;
+			IntPtr* obj = stackalloc IntPtr[3];
+			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
+			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			obj[2] = (IntPtr)(&validatedTokenPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateToken_Public_Virtual_ClaimsPrincipal_String_TokenValidationParameters_byref_SecurityToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			validatedToken = (validatedTokenPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken>(validatedTokenPtr);
+			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsPrincipal>(intPtr);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2161362, XrefRangeEnd = 2161387, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationResult> ValidateTokenAsync(string token, global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationParameters validationParameters)
