@@ -32,6 +32,8 @@ namespace Il2CppSystem
     {
         public Nullable(IntPtr pointer) : base(pointer) { }
 
+        public Nullable() : this(IL2CPP.NewNullable(default(T), false)) { }
+
         public Nullable(T value) : this(IL2CPP.NewNullable(value, true)) { }
     }
 
