@@ -738,11 +738,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		}
 
 		/// <summary>
-		/// Virtual. It returns the native task object wrapped as the runtime's generic Task, not as
-		/// System.Threading.Tasks.Task. Exceptions raised while the call sets up the task are
-		/// rethrown here.
-		/// </summary>
-		/// <summary>
 		/// Virtual: validates the compact token and returns the principal as a pooled wrapper, or null.
 		/// The out slot is read back after the call and wrapped as the validated token, or null.
 		/// </summary>
@@ -761,6 +756,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsPrincipal>(intPtr);
 		}
 
+		/// <summary>
+		/// Virtual. It returns the native task object wrapped as the runtime's generic Task, not as
+		/// System.Threading.Tasks.Task. Exceptions raised while the call sets up the task are
+		/// rethrown here.
+		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2161362, XrefRangeEnd = 2161387, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public override unsafe global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationResult> ValidateTokenAsync(string token, global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationParameters validationParameters)
