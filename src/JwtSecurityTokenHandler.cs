@@ -36,6 +36,9 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			// is made against it. If it were set later, the lookups would search a class pointer
 			// that is not yet set.
 			Il2CppClassPointerStore<JwtSecurityTokenHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.IdentityModel.Tokens.Jwt.dll", "System.IdentityModel.Tokens.Jwt", "JwtSecurityTokenHandler");
+			// Runs the native class's own static initialization, so the static default fields hold
+			// their values before any member of this proxy reads them.
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<JwtSecurityTokenHandler>.NativeClassPtr);
 			// Fields are looked up by their native names, so these strings must match the runtime
 			// class exactly, leading underscores included.
 			JwtSecurityTokenHandler.NativeFieldInfoPtr__inboundClaimFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<JwtSecurityTokenHandler>.NativeClassPtr, "_inboundClaimFilter");
