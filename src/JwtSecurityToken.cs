@@ -100,11 +100,10 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             void** __args = null;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Audiences_Public_get_IEnumerable_1_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __objPtr = __result;
             // A zero pointer maps to null. Otherwise Il2CppObjectPool.Get supplies a managed
             // wrapper of the requested interface type for that native pointer. The same
             // null-or-wrap rule ends every getter here that returns an object.
-            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(__objPtr);
+            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<string>>(__result);
         }
     }
     
@@ -123,10 +122,9 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             void** __args = null;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Claims_Public_get_IEnumerable_1_Claim_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __objPtr = __result;
             // A native null comes back as a managed null, so callers must check before
             // enumerating.
-            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Security.Claims.Claim>>(__objPtr);
+            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<Il2CppSystem.Security.Claims.Claim>>(__result);
         }
     }
     
@@ -172,10 +170,9 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             // class.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Header_Public_get_JwtHeader_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __objPtr = __result;
             // Returns a pooled JwtHeader wrapper, or null when the native getter returns no
             // header.
-            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtHeader>(__objPtr);
+            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtHeader>(__result);
         }
 
         // Setter for Header. It has no cached-scan attribute, only a caller count.
@@ -235,10 +232,9 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             void** __args = null;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Payload_Public_get_JwtPayload_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __objPtr = __result;
             // Null when the native getter yields no payload, otherwise a pooled JwtPayload wrapper
             // around the native object.
-            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtPayload>(__objPtr);
+            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtPayload>(__result);
         }
 
         // The Payload setter, like the Header setter, calls a native setter whose handle is named
@@ -272,10 +268,9 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             void** __args = null;
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InnerToken_Public_get_JwtSecurityToken_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __objPtr = __result;
             // The wrapper is requested as JwtSecurityToken, so the result supports the same
             // members as this object, including its own InnerToken.
-            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtSecurityToken>(__objPtr);
+            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtSecurityToken>(__result);
         }
 
         // Assigning here calls the native setter handle named internal, so the nested token is
@@ -562,9 +557,8 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             // without arguments.
             var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SigningKey_Public_Virtual_get_SecurityKey_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            var __objPtr = __result;
             // Returns a SecurityKey wrapper for the native key object, or null if there is none.
-            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(__objPtr);
+            return __result == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(__result);
         }
 
         // Setter: the native method is again chosen per object before the call.
@@ -737,9 +731,8 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
             // The field holds an object reference, so the value at that address is itself a
             // pointer to the payload object, or zero.
             var __pointing = *(nint*) __pointer;
-            var __pointingObj = __pointing;
             // Zero gives null; any other pointer gets a pooled JwtPayload wrapper.
-            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtPayload>(__pointingObj);
+            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtPayload>(__pointing);
         }
         set
         {
@@ -763,9 +756,8 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
         {
             var __pointer = (nint)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Header_k__BackingField));
             var __pointing = *(nint*) __pointer;
-            var __pointingObj = __pointing;
             // Same null-or-wrap rule as the other object fields, producing a JwtHeader wrapper.
-            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtHeader>(__pointingObj);
+            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtHeader>(__pointing);
         }
         set
         {
@@ -784,9 +776,8 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
         {
             var __pointer = (nint)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InnerToken_k__BackingField));
             var __pointing = *(nint*) __pointer;
-            var __pointingObj = __pointing;
             // Wraps the stored nested token pointer, or returns null when the field is zero.
-            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtSecurityToken>(__pointingObj);
+            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.IdentityModel.Tokens.Jwt.JwtSecurityToken>(__pointing);
         }
         set
         {
@@ -949,8 +940,7 @@ public class JwtSecurityToken : Il2CppMicrosoft.IdentityModel.Tokens.SecurityTok
         {
             var __pointer = (nint)((byte*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__SigningKey_k__BackingField));
             var __pointing = *(nint*) __pointer;
-            var __pointingObj = __pointing;
-            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(__pointingObj);
+            return __pointing == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(__pointing);
         }
         set
         {

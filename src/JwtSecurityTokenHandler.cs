@@ -190,7 +190,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			// wrapper that is not bound to a native object.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ReadJwtToken_Public_JwtSecurityToken_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			JwtSecurityToken result;
 			// A zero pointer means the native method returned null. It maps to a managed null
 			// instead of a wrapper around nothing.
@@ -202,7 +201,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			{
 				// The pool supplies the managed wrapper for the native pointer, typed as
 				// JwtSecurityToken, instead of a constructor call here.
-				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr2);
+				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr);
 			}
 			return result;
 		}
@@ -223,7 +222,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			// subclass's ReadToken is the one run.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ReadToken_Public_Virtual_SecurityToken_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -231,7 +229,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken>(intPtr);
 			}
 			return result;
 		}
@@ -257,7 +255,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignatureUsingDelegates_Private_Static_JwtSecurityToken_String_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -265,7 +262,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr2);
+				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr);
 			}
 			return result;
 		}
@@ -290,7 +287,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[3] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignatureAndIssuerSecurityKey_Private_JwtSecurityToken_String_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -298,7 +294,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr2);
+				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr);
 			}
 			return result;
 		}
@@ -318,7 +314,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetJwtSecurityTokenFromToken_Private_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -326,7 +321,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr2);
+				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr);
 			}
 			return result;
 		}
@@ -348,7 +343,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenPayload_Private_ClaimsPrincipal_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Security.Claims.ClaimsPrincipal result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -356,7 +350,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsPrincipal>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsPrincipal>(intPtr);
 			}
 			return result;
 		}
@@ -405,7 +399,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[3] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignature_Private_JwtSecurityToken_String_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -413,7 +406,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr2);
+				result = Il2CppObjectPool.Get<JwtSecurityToken>(intPtr);
 			}
 			return result;
 		}
@@ -434,7 +427,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			// entirely by the native method.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetAllDecryptionKeys_Private_Static_IEnumerable_1_SecurityKey_TokenValidationParameters_0, IntPtr.Zero, (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -442,7 +434,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>>(intPtr);
 			}
 			return result;
 		}
@@ -466,7 +458,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentity_Protected_Virtual_New_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -474,7 +465,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr);
 			}
 			return result;
 		}
@@ -496,7 +487,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentityWithMapping_Private_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -504,7 +494,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr);
 			}
 			return result;
 		}
@@ -525,7 +515,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentityWithoutMapping_Private_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -533,7 +522,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsIdentity>(intPtr);
 			}
 			return result;
 		}
@@ -633,7 +622,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ResolveIssuerSigningKey_Protected_Virtual_New_SecurityKey_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -641,7 +629,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(intPtr);
 			}
 			return result;
 		}
@@ -662,7 +650,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ResolveTokenDecryptionKey_Protected_Virtual_New_SecurityKey_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -670,7 +657,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(intPtr);
 			}
 			return result;
 		}
@@ -709,7 +696,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetContentEncryptionKeys_Internal_IEnumerable_1_SecurityKey_JwtSecurityToken_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -717,7 +703,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>>(intPtr2);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>>(intPtr);
 			}
 			return result;
 		}
@@ -775,7 +761,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenAsync_Public_Virtual_Task_1_TokenValidationResult_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationResult> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -783,7 +768,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationResult>>(intPtr2);
+				result = Il2CppObjectPool.Get<global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationResult>>(intPtr);
 			}
 			return result;
 		}
@@ -983,15 +968,14 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultInboundClaimTypeMap, (void*)(&value));
-				IntPtr intPtr = value;
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
-				if (intPtr == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, string>>(intPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, string>>(value);
 				}
 				return result;
 			}
@@ -1025,15 +1009,14 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultOutboundClaimTypeMap, (void*)(&value));
-				IntPtr intPtr = value;
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
-				if (intPtr == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, string>>(intPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, string>>(value);
 				}
 				return result;
 			}
@@ -1053,15 +1036,14 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultInboundClaimFilter, (void*)(&value));
-				IntPtr intPtr = value;
 				Il2CppSystem.Collections.Generic.ISet<string> result;
-				if (intPtr == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ISet<string>>(intPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.ISet<string>>(value);
 				}
 				return result;
 			}
@@ -1080,15 +1062,14 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			{
 				IntPtr value;
 				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultOutboundAlgorithmMap, (void*)(&value));
-				IntPtr intPtr = value;
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
-				if (intPtr == IntPtr.Zero)
+				if (value == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, string>>(intPtr);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IDictionary<string, string>>(value);
 				}
 				return result;
 			}
@@ -1381,7 +1362,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 					IntPtr exc;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Microsoft_IdentityModel_Tokens_SecurityKey__get_Current_Private_Virtual_Final_New_get_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -1389,7 +1369,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(intPtr2);
+						result = Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>(intPtr);
 					}
 					return result;
 				}
@@ -1423,7 +1403,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 					IntPtr exc;
 					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					IntPtr intPtr2 = intPtr;
 					Il2CppSystem.Object result;
 					if (intPtr == IntPtr.Zero)
 					{
@@ -1431,7 +1410,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 					}
 					else
 					{
-						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+						result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
 					}
 					return result;
 				}
@@ -1449,7 +1428,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Microsoft_IdentityModel_Tokens_SecurityKey__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -1457,7 +1435,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey>>(intPtr);
 				}
 				return result;
 			}
@@ -1474,7 +1452,6 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				IntPtr exc;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Collections.IEnumerator result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -1482,7 +1459,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 				}
 				return result;
 			}
