@@ -794,7 +794,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler.NativeFieldInfoPtr__inboundClaimFilter));
 				// The field holds a reference, so the value read here is itself a pointer to the
 				// set object, or zero.
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.ISet<string> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -825,7 +825,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler.NativeFieldInfoPtr__inboundClaimTypeMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -855,7 +855,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				IntPtr value;
 				// The runtime writes the field's string pointer into value, and that pointer is
 				// then converted to a managed string.
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr__jsonClaimType, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr__jsonClaimType, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
@@ -875,7 +875,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler.NativeFieldInfoPtr__outboundClaimTypeMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -903,7 +903,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler.NativeFieldInfoPtr__outboundAlgorithmMap));
-				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+				IntPtr intPtr2 = *(IntPtr*)intPtr;
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
 				if (intPtr2 == IntPtr.Zero)
 				{
@@ -931,7 +931,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr__shortClaimType, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr__shortClaimType, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
@@ -967,7 +967,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultInboundClaimTypeMap, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultInboundClaimTypeMap, &value);
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
 				if (value == IntPtr.Zero)
 				{
@@ -994,7 +994,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultMapInboundClaims, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultMapInboundClaims, &value);
 				return value;
 			}
 		}
@@ -1008,7 +1008,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultOutboundClaimTypeMap, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultOutboundClaimTypeMap, &value);
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
 				if (value == IntPtr.Zero)
 				{
@@ -1035,7 +1035,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultInboundClaimFilter, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultInboundClaimFilter, &value);
 				Il2CppSystem.Collections.Generic.ISet<string> result;
 				if (value == IntPtr.Zero)
 				{
@@ -1061,7 +1061,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultOutboundAlgorithmMap, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(JwtSecurityTokenHandler.NativeFieldInfoPtr_DefaultOutboundAlgorithmMap, &value);
 				Il2CppSystem.Collections.Generic.IDictionary<string, string> result;
 				if (value == IntPtr.Zero)
 				{
@@ -1239,7 +1239,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler.__c__DisplayClass73_0.NativeFieldInfoPtr_jwtToken));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					JwtSecurityToken result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1497,7 +1497,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeFieldInfoPtr___2__current));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1542,7 +1542,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeFieldInfoPtr_validationParameters));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationParameters result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1570,7 +1570,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeFieldInfoPtr___3__validationParameters));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationParameters result;
 					if (intPtr2 == IntPtr.Zero)
 					{
@@ -1598,7 +1598,7 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 				get
 				{
 					IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(JwtSecurityTokenHandler._GetAllDecryptionKeys_d__74.NativeFieldInfoPtr___7__wrap1));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+					IntPtr intPtr2 = *(IntPtr*)intPtr;
 					Il2CppSystem.Collections.Generic.IEnumerator<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> result;
 					if (intPtr2 == IntPtr.Zero)
 					{
