@@ -35,15 +35,15 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
         public unsafe Object Invoke(string obj, global::Il2CppSystem.Type targetType)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr;
+            nint __exception;
             var __args = stackalloc nint[2];
             // The managed string is copied into a new native string, because the native callback
             // cannot read managed text directly.
             __args[0] = IL2CPP.ManagedStringToIl2Cpp(obj);
             // A null targetType is passed as a zero pointer and is not rejected here.
             __args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetType);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Object_String_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A zero pointer means the callback returned null. Otherwise the pool returns a
             // managed wrapper typed only as Object, so callers must cast it to the requested type.
             return __result == 0 ? null : Il2CppObjectPool.Get<Object>(__result);

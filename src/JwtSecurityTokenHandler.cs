@@ -162,11 +162,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			IntPtr exc;
 			// One-slot argument array on the stack, 8 bytes in a 64-bit process. Each slot holds a
 			// pointer to a native object, here the converted token string.
-			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
 			// il2cpp_object_get_virtual_method maps the base descriptor to the override for this
 			// object's class. The runtime then invokes that override with the packed argument.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_CanReadToken_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_CanReadToken_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result comes back boxed, so it is unboxed and read in place, as in the
 			// MapInboundClaims getter.
@@ -184,11 +184,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
 			// The invoke target is this object's native pointer. The NotNull form rejects a
 			// wrapper that is not bound to a native object.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ReadJwtToken_Public_JwtSecurityToken_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ReadJwtToken_Public_JwtSecurityToken_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			JwtSecurityToken result;
 			// A zero pointer means the native method returned null. It maps to a managed null
@@ -216,11 +216,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
 			// The override is looked up on this object's class before invoking, so a native
 			// subclass's ReadToken is the one run.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ReadToken_Public_Virtual_SecurityToken_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ReadToken_Public_Virtual_SecurityToken_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken result;
 			if (intPtr == IntPtr.Zero)
@@ -247,13 +247,13 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			// Slot order must match the native parameter order exactly, because the runtime reads
 			// the array by position. If two slots were swapped, the wrong argument would reach
 			// each parameter.
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
 			// Il2CppObjectBaseToPtr, unlike the NotNull form, lets a null wrapper through as a
 			// zero pointer. Any check for a missing argument is then made by the native method.
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignatureUsingDelegates_Private_Static_JwtSecurityToken_String_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)obj, out exc);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignatureUsingDelegates_Private_Static_JwtSecurityToken_String_TokenValidationParameters_BaseConfiguration_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
@@ -280,12 +280,12 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			IntPtr exc;
 			// Four slots, 32 bytes in a 64-bit process. Slot 0 holds the converted string, and
 			// slots 1 to 3 hold the object pointers.
-			IntPtr* obj = stackalloc IntPtr[4];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			obj[3] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignatureAndIssuerSecurityKey_Private_JwtSecurityToken_String_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[4];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			args[3] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignatureAndIssuerSecurityKey_Private_JwtSecurityToken_String_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
@@ -309,10 +309,10 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[2];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetJwtSecurityTokenFromToken_Private_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetJwtSecurityTokenFromToken_Private_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
@@ -337,11 +337,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenPayload_Private_ClaimsPrincipal_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenPayload_Private_ClaimsPrincipal_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppSystem.Security.Claims.ClaimsPrincipal result;
 			if (intPtr == IntPtr.Zero)
@@ -366,17 +366,17 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			// Six slots in parameter order. The algorithm string in slot 3 is the only argument
 			// converted from a managed value.
-			IntPtr* obj = stackalloc IntPtr[6];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(encodedBytes);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(signature);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(key);
-			obj[3] = IL2CPP.ManagedStringToIl2Cpp(algorithm);
-			obj[4] = IL2CPP.Il2CppObjectBaseToPtr(securityToken);
-			obj[5] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr* args = stackalloc IntPtr[6];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(encodedBytes);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(signature);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(key);
+			args[3] = IL2CPP.ManagedStringToIl2Cpp(algorithm);
+			args[4] = IL2CPP.Il2CppObjectBaseToPtr(securityToken);
+			args[5] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			// exc is declared after the slots are filled here. The order makes no difference,
 			// because the invoke only writes it.
 			IntPtr exc;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignature_Private_Static_Boolean_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_SecurityKey_String_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)obj, out exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignature_Private_Static_Boolean_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_SecurityKey_String_SecurityToken_TokenValidationParameters_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -392,12 +392,12 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[4];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			obj[3] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignature_Private_JwtSecurityToken_String_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[4];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			args[3] = IL2CPP.Il2CppObjectBaseToPtr(configuration);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateSignature_Private_JwtSecurityToken_String_JwtSecurityToken_TokenValidationParameters_BaseConfiguration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			JwtSecurityToken result;
 			if (intPtr == IntPtr.Zero)
@@ -421,11 +421,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		public unsafe static Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> GetAllDecryptionKeys(global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationParameters validationParameters)
 		{
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[1];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			// Only the parameters object is passed. Which keys the sequence yields is decided
 			// entirely by the native method.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetAllDecryptionKeys_Private_Static_IEnumerable_1_SecurityKey_TokenValidationParameters_0, IntPtr.Zero, (void**)obj, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetAllDecryptionKeys_Private_Static_IEnumerable_1_SecurityKey_TokenValidationParameters_0, IntPtr.Zero, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> result;
 			if (intPtr == IntPtr.Zero)
@@ -450,13 +450,13 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
 			// The issuer is the only managed value converted here. The other two slots receive
 			// existing object pointers.
-			obj[1] = IL2CPP.ManagedStringToIl2Cpp(issuer);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentity_Protected_Virtual_New_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(issuer);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentity_Protected_Virtual_New_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			if (intPtr == IntPtr.Zero)
@@ -481,11 +481,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[1] = IL2CPP.ManagedStringToIl2Cpp(actualIssuer);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentityWithMapping_Private_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(actualIssuer);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentityWithMapping_Private_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			if (intPtr == IntPtr.Zero)
@@ -509,11 +509,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[1] = IL2CPP.ManagedStringToIl2Cpp(actualIssuer);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentityWithoutMapping_Private_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(actualIssuer);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_CreateClaimsIdentityWithoutMapping_Private_ClaimsIdentity_JwtSecurityToken_String_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppSystem.Security.Claims.ClaimsIdentity result;
 			if (intPtr == IntPtr.Zero)
@@ -537,13 +537,13 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(audiences);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(audiences);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
 			// The return value of the invoke is ignored because the native method is void. Only
 			// exc carries an outcome.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateAudience_Protected_Virtual_New_Void_IEnumerable_1_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateAudience_Protected_Virtual_New_Void_IEnumerable_1_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -559,12 +559,12 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[4];
-			*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(notBefore));
-			obj[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expires));
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[3] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateLifetime_Protected_Virtual_New_Void_Nullable_1_DateTime_Nullable_1_DateTime_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[4];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(notBefore));
+			args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expires));
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[3] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateLifetime_Protected_Virtual_New_Void_Nullable_1_DateTime_Nullable_1_DateTime_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -578,11 +578,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(issuer);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateIssuer_Protected_Virtual_New_String_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(issuer);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateIssuer_Protected_Virtual_New_String_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -598,11 +598,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expires));
-			obj[1] = IL2CPP.ManagedStringToIl2Cpp(securityToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenReplay_Protected_Virtual_New_Void_Nullable_1_DateTime_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(expires));
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(securityToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenReplay_Protected_Virtual_New_Void_Nullable_1_DateTime_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -616,11 +616,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ResolveIssuerSigningKey_Protected_Virtual_New_SecurityKey_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ResolveIssuerSigningKey_Protected_Virtual_New_SecurityKey_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey result;
 			if (intPtr == IntPtr.Zero)
@@ -644,11 +644,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ResolveTokenDecryptionKey_Protected_Virtual_New_SecurityKey_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ResolveTokenDecryptionKey_Protected_Virtual_New_SecurityKey_String_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey result;
 			if (intPtr == IntPtr.Zero)
@@ -673,10 +673,10 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[2];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_DecryptToken_Protected_String_JwtSecurityToken_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_DecryptToken_Protected_String_JwtSecurityToken_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(value);
 		}
@@ -691,10 +691,10 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[2];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetContentEncryptionKeys_Internal_IEnumerable_1_SecurityKey_JwtSecurityToken_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(jwtToken);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.NativeMethodInfoPtr_GetContentEncryptionKeys_Internal_IEnumerable_1_SecurityKey_JwtSecurityToken_TokenValidationParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			Il2CppSystem.Collections.Generic.IEnumerable<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityKey> result;
 			if (intPtr == IntPtr.Zero)
@@ -718,11 +718,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.Il2CppObjectBaseToPtr(key);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(securityToken);
-			obj[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateIssuerSecurityKey_Protected_Virtual_New_Void_SecurityKey_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.Il2CppObjectBaseToPtr(key);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(securityToken);
+			args[2] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateIssuerSecurityKey_Protected_Virtual_New_Void_SecurityKey_JwtSecurityToken_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -735,11 +735,11 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			IntPtr validatedTokenPtr = IntPtr.Zero;
-			IntPtr* obj = stackalloc IntPtr[3];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			obj[2] = (IntPtr)(&validatedTokenPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateToken_Public_Virtual_ClaimsPrincipal_String_TokenValidationParameters_byref_SecurityToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[3];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			args[2] = (IntPtr)(&validatedTokenPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateToken_Public_Virtual_ClaimsPrincipal_String_TokenValidationParameters_byref_SecurityToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			validatedToken = (validatedTokenPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppMicrosoft.IdentityModel.Tokens.SecurityToken>(validatedTokenPtr);
 			return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Security.Claims.ClaimsPrincipal>(intPtr);
@@ -756,10 +756,10 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
-			IntPtr* obj = stackalloc IntPtr[2];
-			*obj = IL2CPP.ManagedStringToIl2Cpp(token);
-			obj[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenAsync_Public_Virtual_Task_1_TokenValidationResult_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+			IntPtr* args = stackalloc IntPtr[2];
+			*args = IL2CPP.ManagedStringToIl2Cpp(token);
+			args[1] = IL2CPP.Il2CppObjectBaseToPtr(validationParameters);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JwtSecurityTokenHandler.NativeMethodInfoPtr_ValidateTokenAsync_Public_Virtual_Task_1_TokenValidationResult_String_TokenValidationParameters_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			global::Il2CppSystem.Threading.Tasks.Task<global::Il2CppMicrosoft.IdentityModel.Tokens.TokenValidationResult> result;
 			if (intPtr == IntPtr.Zero)
@@ -1216,9 +1216,9 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr* obj = stackalloc IntPtr[1];
-				*obj = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.__c__DisplayClass73_0.NativeMethodInfoPtr__ValidateSignature_b__0_Internal_Boolean_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out exc);
+				IntPtr* args = stackalloc IntPtr[1];
+				*args = IL2CPP.Il2CppObjectBaseToPtr(x);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(JwtSecurityTokenHandler.__c__DisplayClass73_0.NativeMethodInfoPtr__ValidateSignature_b__0_Internal_Boolean_SecurityKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}

@@ -39,15 +39,15 @@ namespace Il2CppSystem.IdentityModel.Tokens.Jwt
         public unsafe string Invoke(Object obj)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint ptr;
+            nint __exception;
             var __args = stackalloc nint[1];
             // Unlike the NotNull call used for this, a null obj becomes a zero pointer, so null
             // reaches the callback.
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ptr);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // This check comes before the result is converted, because a result that came with a
             // native exception carries no value.
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            Il2CppException.RaiseExceptionIfNecessary(__exception);
             return IL2CPP.Il2CppStringToManaged(__result);
         }
 
